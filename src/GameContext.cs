@@ -8,8 +8,7 @@ public class GameContext : MonoBehaviour
 
     void Awake()
     {
-        // -1 equals SleepTimeout.NeverSleep, so the display stays on for the whole game.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         if (gameContext)
         {
             // A later copy, such as one from reloading this scene, removes its whole GameObject,
